@@ -35,8 +35,8 @@ namespace TransFlag_Banner_TGH_Integration
                     {
                         // new UTF8Encoding(true) makes GetBytes return only the text, so no byte
                         // order mark is written.
-                        byte[] title = new UTF8Encoding(true).GetBytes(TghConfig.ConfigYml);
-                        fs.Write(title, 0, title.Length);
+                        byte[] configBytes = new UTF8Encoding(true).GetBytes(TghConfig.ConfigYml);
+                        fs.Write(configBytes, 0, configBytes.Length);
                     }
                 }
                 catch (Exception e)
